@@ -1,0 +1,354 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace CYRERIX._2
+{
+	[DesignerGenerated]
+	public class updavail : Form
+	{
+		private IContainer components;
+
+		[AccessedThroughProperty("Button1")]
+		private Button _Button1;
+
+		[AccessedThroughProperty("Button2")]
+		private Button _Button2;
+
+		[AccessedThroughProperty("Label1")]
+		private Label _Label1;
+
+		[AccessedThroughProperty("PictureBox1")]
+		private PictureBox _PictureBox1;
+
+		[AccessedThroughProperty("SaveFileDialog1")]
+		private SaveFileDialog _SaveFileDialog1;
+
+		private static List<WeakReference> __ENCList = new List<WeakReference>();
+
+		[DebuggerNonUserCode]
+		public updavail()
+		{
+			updavail.__ENCAddToList(this);
+			this.InitializeComponent();
+		}
+
+		[DebuggerNonUserCode]
+		private static void __ENCAddToList(object value)
+		{
+			List<WeakReference> obj = updavail.__ENCList;
+			bool flag = false;
+			int i;
+			try
+			{
+				Monitor.Enter(obj, ref flag);
+				if (updavail.__ENCList.Count == updavail.__ENCList.Capacity)
+				{
+					int num2 = 0;
+					int count1 = updavail.__ENCList.Count - 1;
+					i = 0;
+					while (i <= count1)
+					{
+						WeakReference item = updavail.__ENCList[i];
+						if (item.IsAlive)
+						{
+							if (i != num2)
+							{
+								updavail.__ENCList[num2] = updavail.__ENCList[i];
+							}
+							num2 = checked(num2 + 1);
+						}
+						i = checked(i + 1);
+					}
+					updavail.__ENCList.RemoveRange(num2, checked(updavail.__ENCList.Count - num2));
+					updavail.__ENCList.Capacity = updavail.__ENCList.Count;
+				}
+				updavail.__ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
+			}
+			finally
+			{
+				if (flag)
+				{
+					Monitor.Exit(obj);
+				}
+			}
+		}
+
+		[DebuggerNonUserCode]
+		protected override void Dispose(bool disposing)
+		{
+			try
+			{
+				if ((!disposing ? false : this.components != null))
+				{
+					this.components.Dispose();
+				}
+			}
+			finally
+			{
+				base.Dispose(disposing);
+			}
+		}
+
+		[DebuggerStepThrough]
+		private void InitializeComponent()
+		{
+			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(updavail));
+			this.Button1 = new Button();
+			this.Button2 = new Button();
+			this.Label1 = new Label();
+			this.PictureBox1 = new PictureBox();
+			this.SaveFileDialog1 = new SaveFileDialog();
+			((ISupportInitialize)this.PictureBox1).BeginInit();
+			base.SuspendLayout();
+			this.Button1.Anchor = AnchorStyles.Bottom;
+			this.Button1.BackgroundImage = (Image)componentResourceManager.GetObject("Button1.BackgroundImage");
+			this.Button1.BackgroundImageLayout = ImageLayout.Stretch;
+			this.Button1.FlatAppearance.BorderSize = 0;
+			this.Button1.FlatStyle = FlatStyle.Flat;
+			this.Button1.ForeColor = SystemColors.Window;
+			this.Button1.Location = new Point(38, 87);
+			this.Button1.Name = "Button1";
+			this.Button1.Size = new Size(193, 27);
+			this.Button1.TabIndex = 0;
+			this.Button1.Text = "Download!";
+			this.Button1.UseVisualStyleBackColor = true;
+			this.Button2.Anchor = AnchorStyles.Bottom;
+			this.Button2.BackgroundImage = (Image)componentResourceManager.GetObject("Button2.BackgroundImage");
+			this.Button2.BackgroundImageLayout = ImageLayout.Stretch;
+			this.Button2.FlatAppearance.BorderSize = 0;
+			this.Button2.FlatStyle = FlatStyle.Flat;
+			this.Button2.ForeColor = SystemColors.Window;
+			this.Button2.Location = new Point(251, 87);
+			this.Button2.Name = "Button2";
+			this.Button2.Size = new Size(75, 27);
+			this.Button2.TabIndex = 1;
+			this.Button2.Text = "Close";
+			this.Button2.UseVisualStyleBackColor = true;
+			this.Label1.AutoSize = true;
+			this.Label1.BackColor = Color.Transparent;
+			this.Label1.Font = new Font("Arial", 15f);
+			this.Label1.ForeColor = SystemColors.Window;
+			this.Label1.Location = new Point(34, 30);
+			this.Label1.Name = "Label1";
+			this.Label1.Size = new Size(207, 23);
+			this.Label1.TabIndex = 2;
+			this.Label1.Text = "An update is available!";
+			this.PictureBox1.BackColor = Color.Transparent;
+			this.PictureBox1.Image = CYRERIX._2.My.Resources.Resources.Apps_system_software_update_icon;
+			this.PictureBox1.Location = new Point(265, 12);
+			this.PictureBox1.Name = "PictureBox1";
+			this.PictureBox1.Size = new Size(61, 59);
+			this.PictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
+			this.PictureBox1.TabIndex = 3;
+			this.PictureBox1.TabStop = false;
+			this.SaveFileDialog1.Filter = "*.exe|Executable file";
+			this.AutoScaleDimensions = new SizeF(6f, 14f);
+			this.AutoScaleMode = AutoScaleMode.Font;
+			this.BackgroundImage = CYRERIX._2.My.Resources.Resources.rsz_renrorix_utilities_background;
+			this.ClientSize = new Size(365, 133);
+			base.Controls.Add(this.PictureBox1);
+			base.Controls.Add(this.Label1);
+			base.Controls.Add(this.Button2);
+			base.Controls.Add(this.Button1);
+			this.Font = new Font("Arial", 8.25f);
+			this.FormBorderStyle = FormBorderStyle.FixedSingle;
+			this.Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.Name = "updavail";
+			this.StartPosition = FormStartPosition.CenterScreen;
+			this.Text = "An update is available! - RENRORIX VPBC 2.2";
+			this.TopMost = true;
+			((ISupportInitialize)this.PictureBox1).EndInit();
+			base.ResumeLayout(false);
+			base.PerformLayout();
+		}
+
+		internal virtual Button Button1
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return this._Button1;
+			}
+			[DebuggerNonUserCode]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				MouseEventHandler mouseEventHandler = new MouseEventHandler(this.Button1_MouseMove);
+				EventHandler eventHandler = new EventHandler(this.Button1_MouseLeave);
+				EventHandler eventHandler1 = new EventHandler(this.Button1_Click);
+				MouseEventHandler mouseEventHandler1 = new MouseEventHandler(this.Button1_MouseDown);
+				if (this._Button1 != null)
+				{
+					this._Button1.MouseMove -= mouseEventHandler;
+					this._Button1.MouseLeave -= eventHandler;
+					this._Button1.Click -= eventHandler1;
+					this._Button1.MouseDown -= mouseEventHandler1;
+				}
+				this._Button1 = value;
+				if (this._Button1 != null)
+				{
+					this._Button1.MouseMove += mouseEventHandler;
+					this._Button1.MouseLeave += eventHandler;
+					this._Button1.Click += eventHandler1;
+					this._Button1.MouseDown += mouseEventHandler1;
+				}
+			}
+		}
+
+		internal virtual Button Button2
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return this._Button2;
+			}
+			[DebuggerNonUserCode]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = new EventHandler(this.Button2_Click);
+				MouseEventHandler mouseEventHandler = new MouseEventHandler(this.Button2_MouseMove);
+				EventHandler eventHandler1 = new EventHandler(this.Button2_MouseLeave);
+				MouseEventHandler mouseEventHandler1 = new MouseEventHandler(this.Button2_MouseDown);
+				if (this._Button2 != null)
+				{
+					this._Button2.Click -= eventHandler;
+					this._Button2.MouseMove -= mouseEventHandler;
+					this._Button2.MouseLeave -= eventHandler1;
+					this._Button2.MouseDown -= mouseEventHandler1;
+				}
+				this._Button2 = value;
+				if (this._Button2 != null)
+				{
+					this._Button2.Click += eventHandler;
+					this._Button2.MouseMove += mouseEventHandler;
+					this._Button2.MouseLeave += eventHandler1;
+					this._Button2.MouseDown += mouseEventHandler1;
+				}
+			}
+		}
+
+		internal virtual Label Label1
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return this._Label1;
+			}
+			[DebuggerNonUserCode]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._Label1 = value;
+			}
+		}
+
+		internal virtual PictureBox PictureBox1
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return this._PictureBox1;
+			}
+			[DebuggerNonUserCode]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._PictureBox1 = value;
+			}
+		}
+
+		internal virtual SaveFileDialog SaveFileDialog1
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return this._SaveFileDialog1;
+			}
+			[DebuggerNonUserCode]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				this._SaveFileDialog1 = value;
+			}
+		}
+
+		private void Button1_Click(object sender, EventArgs e)
+		{
+			Process.Start("http://www.software-site.example/downloads");
+			this.Hide();
+			CYRERIX._2.My.MyProject.Forms.about.Hide();
+		}
+
+		private void Button1_MouseDown(object sender, MouseEventArgs e)
+		{
+			this.Button1.BackgroundImage = CYRERIX._2.My.Resources.Resources.Untitled_p;
+		}
+
+		private void Button1_MouseLeave(object sender, EventArgs e)
+		{
+			this.Button1.BackgroundImage = CYRERIX._2.My.Resources.Resources.Untitled_11;
+		}
+
+		private void Button1_MouseMove(object sender, MouseEventArgs e)
+		{
+			this.Button1.BackgroundImage = CYRERIX._2.My.Resources.Resources.Untitled_h;
+		}
+
+		private void Button2_Click(object sender, EventArgs e)
+		{
+			this.Hide();
+		}
+
+		private void Button2_MouseDown(object sender, MouseEventArgs e)
+		{
+			this.Button2.BackgroundImage = CYRERIX._2.My.Resources.Resources.Untitled_p;
+		}
+
+		private void Button2_MouseLeave(object sender, EventArgs e)
+		{
+			this.Button2.BackgroundImage = CYRERIX._2.My.Resources.Resources.Untitled_11;
+		}
+
+		private void Button2_MouseMove(object sender, MouseEventArgs e)
+		{
+			this.Button2.BackgroundImage = CYRERIX._2.My.Resources.Resources.Untitled_h;
+		}
+
+		public static void Main()
+		{
+			try
+			{
+				using (StreamReader streamReader = new StreamReader(string.Concat(CYRERIX._2.My.MyProject.Computer.FileSystem.SpecialDirectories.Temp, "RENRORIX VPBC/update.txt")))
+				{
+					string end = streamReader.ReadToEnd();
+					CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.FileName = string.Concat("RENRORIX_VPBC_v", end, ".zip");
+					CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.InitialDirectory = CYRERIX._2.My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop;
+					CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.Title = "Select a path to save the file...";
+					CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.ShowDialog();
+					CYRERIX._2.My.MyProject.Computer.Network.DownloadFile(string.Concat("http://www.update-server.example/RENRORIX_VPBC_v", end, ".zip"), CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.FileName);
+					Interaction.MsgBox("Done!", MsgBoxStyle.Information, null);
+					Process.Start(CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.FileName);
+				}
+			}
+			catch (Exception exception)
+			{
+				ProjectData.SetProjectError(exception);
+				Console.WriteLine("The update file could not be read:");
+				Console.WriteLine(exception.Message);
+				ProjectData.ClearProjectError();
+			}
+		}
+	}
+}
