@@ -1470,7 +1470,7 @@ namespace CYRERIX._2
 						exists = My.MyProject.Computer.FileSystem.FileExists(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic + @"\AlbumArtSmall.jpg");
 						if (exists) My.MyProject.Computer.FileSystem.DeleteFile(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic + @"\AlbumArtSmall.jpg");
 
-						img.Save(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic + @"\Folder.jpg", ImageFormat.Jpeg);
+						img.Save(Path.Combine(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic, "Folder.jpg"), ImageFormat.Jpeg);
 						FileSystem.SetAttr(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic + @"\Folder.jpg", FileAttribute.Hidden);
 					}
 
@@ -1551,7 +1551,7 @@ namespace CYRERIX._2
 
 						// The picture is always written as JPEG named Folder.jpg, whatever format
 						// it was loaded from, and is then hidden.
-						img.Save(dir + @"\Folder.jpg", ImageFormat.Jpeg);
+						img.Save(Path.Combine(dir, "Folder.jpg"), ImageFormat.Jpeg);
 						FileSystem.SetAttr(dir + @"\Folder.jpg", FileAttribute.Hidden);
 					}
 

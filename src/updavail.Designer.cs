@@ -330,7 +330,7 @@ namespace CYRERIX._2
 		{
 			try
 			{
-				using (StreamReader streamReader = new StreamReader(string.Concat(CYRERIX._2.My.MyProject.Computer.FileSystem.SpecialDirectories.Temp, "RENRORIX VPBC/update.txt")))
+				using (StreamReader streamReader = new StreamReader(string.Concat(CYRERIX._2.My.MyProject.Computer.FileSystem.SpecialDirectories.Temp, "/RENRORIX VPBC/update.txt")))
 				{
 					string end = streamReader.ReadToEnd();
 					CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.FileName = string.Concat("RENRORIX_VPBC_v", end, ".zip");
