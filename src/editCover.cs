@@ -393,9 +393,8 @@ namespace CYRERIX._2
                 foreach (string file in ListBox1.Items)
                 {
                     string extension = Path.GetExtension(file);
-                    // This is a case-sensitive compare, so only files ending exactly in ".mp3"
-                    // lose their cover. For example "song.MP3" is skipped without notice.
-                    if (Operators.CompareString(extension, ".mp3", false) == 0)
+                    // The compare ignores case, so "song.MP3" loses its cover too.
+                    if (Operators.CompareString(extension, ".mp3", true) == 0)
                         DelTags(file);
                 }
                 Form1.done();
@@ -428,9 +427,9 @@ namespace CYRERIX._2
         {
             try
             {
-                // The extension test is case-sensitive and also lets ".gif" through, although the
+                // The extension test ignores case and also lets ".gif" through, although the
                 // picker offers only JPEG.
-                if (Operators.CompareString(Path.GetExtension(filename), ".jpeg", false) != 0 && Operators.CompareString(Path.GetExtension(filename), ".jpg", false) != 0 && Operators.CompareString(Path.GetExtension(filename), ".gif", false) != 0)
+                if (Operators.CompareString(Path.GetExtension(filename), ".jpeg", true) != 0 && Operators.CompareString(Path.GetExtension(filename), ".jpg", true) != 0 && Operators.CompareString(Path.GetExtension(filename), ".gif", true) != 0)
                     return false;
                 // Image.FromFile throws OutOfMemoryException for data it cannot decode, and that
                 // case is mapped to false. Other exceptions, such as a missing file, reach the

@@ -120,16 +120,20 @@ namespace CYRERIX._2.Tests
 		{
 			Ui.Run(() => {
 				var edit = Open();
-				string song = Mp3(Path.Combine(Ui.Folder("songs"), "a.mp3"));
-				using (var file = TagLib.File.Create(song)) {
-					file.Tag.Pictures = new TagLib.IPicture[] { new TagLib.Picture(Form1Tests.Jpeg(Path.Combine(Ui.Home, "c.jpg"))) };
-					file.Save();
-				}
-				edit.ListBox1.Items.Add(song);
+				string dir = Ui.Folder("songs");
+				string[] songs = { Mp3(Path.Combine(dir, "a.mp3")), Mp3(Path.Combine(dir, "b.MP3")) };
+				var cover = new TagLib.Picture(Form1Tests.Jpeg(Path.Combine(Ui.Home, "c.jpg")));
+				foreach (string song in songs)
+					using (var file = TagLib.File.Create(song)) {
+						file.Tag.Pictures = new TagLib.IPicture[] { cover };
+						file.Save();
+					}
+				edit.ListBox1.Items.AddRange(songs);
 				edit.Button5.PerformClick();
 				Assert.Equal(new[] { "Done!" }, Ui.Shown);
-				using (var file = TagLib.File.Create(song))
-					Assert.Empty(file.Tag.Pictures);
+				foreach (string song in songs)
+					using (var file = TagLib.File.Create(song))
+						Assert.Empty(file.Tag.Pictures);
 			});
 		}
 	}

@@ -78,9 +78,11 @@ namespace CYRERIX._2.Tests
 			Ui.Run(() => {
 				var form = Ui.Start();
 				string dir = Ui.Folder("pictures", "note.txt", "broken.jpg");
-				string good = Jpeg(Path.Combine(dir, "good.jpg"));
+				string good = Jpeg(Path.Combine(dir, "good.jpg")), upper = Jpeg(Path.Combine(dir, "PHOTO.JPG"));
 				Ui.Drop(form.PictureBox1, Path.Combine(dir, "note.txt"), Path.Combine(dir, "broken.jpg"));
 				Assert.Null(form.PictureBox1.ImageLocation);
+				Ui.Drop(form.PictureBox1, upper);
+				Assert.Equal(upper, form.PictureBox1.ImageLocation);
 
 				Ui.Drop(form.Button6, good);
 				Assert.Equal(good, form.PictureBox1.ImageLocation);
