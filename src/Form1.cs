@@ -1397,8 +1397,12 @@ namespace CYRERIX._2
 			if (rslt == DialogResult.OK) {
 				if (Operators.CompareString(dg.FileName, string.Empty, false) != 0) {
 					MyImageFormat = ImageFormat.Jpeg;
-					// Image.FromFile keeps the file open while the image is in use.
+					// Image.FromFile keeps the file open while the image is in use; the picture
+					// shown before is released, so its file is free again.
+					Image old = PictureBox1.Image;
 					PictureBox1.Image = Image.FromFile(dg.FileName);
+					if (old != null)
+						old.Dispose();
 				}
 			}
 		}
@@ -1587,8 +1591,7 @@ namespace CYRERIX._2
 
 		/// <summary>
 		/// Deletes every Folder.jpg and AlbumArtSmall.jpg in the music folder, descending into
-		/// subfolders only when CheckBox2 is checked. An exception from the search is not caught
-		/// here.
+		/// subfolders only when CheckBox2 is checked. FindFiles reports a search that fails.
 		/// </summary>
 		private void OnlyFromMyMusicFolderToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
@@ -1893,7 +1896,9 @@ namespace CYRERIX._2
 		/// <summary>
 		/// Despite its name this deletes, not lists: every file matching any of the ";"-separated
 		/// patterns is removed. The returned list is always null. Example: patterns
-		/// "Folder.jpg;AlbumArtSmall.jpg" give two searches.
+		/// "Folder.jpg;AlbumArtSmall.jpg" give two searches. A folder that is gone or can't be
+		/// searched or emptied is reported with the error's message and left, so the caller goes
+		/// on with its other folders.
 		/// </summary>
 		private List<string> FindFiles(string dir_name, string patterns, bool search_subdirectories)
 		{
@@ -1904,10 +1909,16 @@ namespace CYRERIX._2
 			if (search_subdirectories)
 				search_option = SearchOption.AllDirectories;
 
-			foreach (string pattern in pattern_array) {
-				foreach (string file_name in Directory.GetFiles(dir_name, pattern, search_option)) {
-					My.MyProject.Computer.FileSystem.DeleteFile(file_name);
+			try {
+				foreach (string pattern in pattern_array) {
+					foreach (string file_name in Directory.GetFiles(dir_name, pattern, search_option)) {
+						My.MyProject.Computer.FileSystem.DeleteFile(file_name);
+					}
 				}
+			} catch (Exception ex) {
+				ProjectData.SetProjectError(ex);
+				Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, null);
+				ProjectData.ClearProjectError();
 			}
 
 			return files_found;
@@ -1915,8 +1926,7 @@ namespace CYRERIX._2
 
 		/// <summary>
 		/// "Done" is shown once per listed folder inside this loop, and once more if the music
-		/// folder is included; exceptions from the listed folders are not caught, only those from
-		/// the music folder pass.
+		/// folder is included; FindFiles reports a folder that fails and goes on.
 		/// </summary>
 		private void FromAllDirectoriesToolStripMenuItem2_Click(object sender, EventArgs e)
 		{
@@ -2119,10 +2129,15 @@ namespace CYRERIX._2
 			if (rslt == DialogResult.OK) {
 				if (Operators.CompareString(dg.FileName, string.Empty, false) != 0) {
 					MyImageFormat = ImageFormat.Jpeg;
-					// The file is opened twice, once per form; the path is stored so Form1_Load
-					// reloads it at the next start.
+					// The file is opened once for both forms, and their wallpapers before are
+					// released; the path is stored so Form1_Load reloads it at the next start.
+					Image old = BackgroundImage, oldCover = My.MyProject.Forms.editCover.BackgroundImage;
 					BackgroundImage = Image.FromFile(dg.FileName);
-					My.MyProject.Forms.editCover.BackgroundImage = Image.FromFile(dg.FileName);
+					My.MyProject.Forms.editCover.BackgroundImage = BackgroundImage;
+					if (old != null)
+						old.Dispose();
+					if (oldCover != null)
+						oldCover.Dispose();
 					My.MySettingsProperty.Settings.backgrndpic = dg.FileName;
 				}
 			}

@@ -153,10 +153,15 @@ namespace CYRERIX._2.Tests
 				string sub = Ui.Folder("album/cd2", "Folder.jpg");
 				Ui.Folder("Music/cd", "Folder.jpg");
 				Ui.Folder("Music", "AlbumArtSmall.jpg");
-				form.ListBox1.Items.Add(dir);
+				string gone = Path.Combine(Ui.Home, "gone");
+				form.ListBox1.Items.AddRange(new[] { gone, dir });
 				form.FromAllDirectoriesToolStripMenuItem1.PerformClick();
 				Assert.Equal(new[] { Path.Combine(dir, "song.mp3") }, Directory.GetFiles(dir));
 				Assert.True(File.Exists(Path.Combine(sub, "Folder.jpg")));
+				Assert.Contains(gone, Ui.Shown[0]);
+				Assert.Equal(new[] { Ui.Shown[0], Ui.Shown[0], "Done!" }, Ui.Shown);
+				form.ListBox1.Items.Remove(gone);
+				Ui.Shown.Clear();
 
 				form.CheckBox2.Checked = true;
 				form.FromAllDirectoriesToolStripMenuItem1.PerformClick();
@@ -166,7 +171,7 @@ namespace CYRERIX._2.Tests
 				form.OnlyFromMyMusicFolderToolStripMenuItem1.PerformClick();
 				Assert.Empty(Directory.GetFiles(Ui.Music));
 				Assert.True(File.Exists(Path.Combine(Ui.Music, "cd", "Folder.jpg")));
-				Assert.Equal(new[] { "Done!", "Done!", "Done!" }, Ui.Shown);
+				Assert.Equal(new[] { "Done!", "Done!" }, Ui.Shown);
 			});
 		}
 
