@@ -79,7 +79,7 @@ namespace CYRERIX._2
             {
                 if (dialog.FileName != string.Empty)
                 {
-                    // The cover is always tagged as JPEG in SetTags, whatever this field holds.
+                    // SetTags tags the cover with the type of its file, whatever this field holds.
                     MyImageFormat = System.Drawing.Imaging.ImageFormat.Jpeg;
                     // Image.FromFile holds the file open for as long as the Image lives.
                     PictureBox1.Image = System.Drawing.Image.FromFile(dialog.FileName);
@@ -100,7 +100,7 @@ namespace CYRERIX._2
             // of choosing a cover share.
             TagLib.Picture pic = TagLib.Picture.CreateFromPath(PictureBox1.ImageLocation);
             TagLib.Id3v2.AttachedPictureFrame cover = new TagLib.Id3v2.AttachedPictureFrame(pic);
-            cover.MimeType = System.Net.Mime.MediaTypeNames.Image.Jpeg;
+            cover.MimeType = pic.MimeType;
             cover.Type = TagLib.PictureType.FrontCover;
             TagLib.IPicture[] test = new TagLib.IPicture[] {
 				cover
@@ -108,8 +108,14 @@ namespace CYRERIX._2
             // Assigning a one-element array replaces every picture already in the tag, so each
             // file ends up with exactly one front cover.
             file.Tag.Pictures = test;
-            file.Save();
-            file.Dispose();
+            try
+            {
+                file.Save();
+            }
+            finally
+            {
+                file.Dispose();
+            }
         }
 
         private void DelTags(string mp3file)
@@ -121,8 +127,14 @@ namespace CYRERIX._2
             TagLib.File file = TagLib.File.Create(mp3file);
             // Null clears all attached pictures, of every picture type, not only the front cover.
             file.Tag.Pictures = null;
-            file.Save();
-            file.Dispose();
+            try
+            {
+                file.Save();
+            }
+            finally
+            {
+                file.Dispose();
+            }
         }
 
         private void Button4_Click(object sender, EventArgs e)
@@ -433,8 +445,9 @@ namespace CYRERIX._2
                     return false;
                 // Image.FromFile throws OutOfMemoryException for data it cannot decode, and that
                 // case is mapped to false. Other exceptions, such as a missing file, reach the
-                // caller.
+                // caller. The image is only a test and is released at once.
                 Image newImage = Image.FromFile(filename);
+                newImage.Dispose();
             }
             catch (OutOfMemoryException ex)
             {

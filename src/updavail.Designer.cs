@@ -150,7 +150,7 @@ namespace CYRERIX._2
 			this.PictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
 			this.PictureBox1.TabIndex = 3;
 			this.PictureBox1.TabStop = false;
-			this.SaveFileDialog1.Filter = "*.exe|Executable file";
+			this.SaveFileDialog1.Filter = "Zip file|*.zip";
 			this.AutoScaleDimensions = new SizeF(6f, 14f);
 			this.AutoScaleMode = AutoScaleMode.Font;
 			this.BackgroundImage = CYRERIX._2.My.Resources.Resources.rsz_renrorix_utilities_background;
@@ -336,7 +336,10 @@ namespace CYRERIX._2
 					CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.FileName = string.Concat("RENRORIX_VPBC_v", end, ".zip");
 					CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.InitialDirectory = CYRERIX._2.My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop;
 					CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.Title = "Select a path to save the file...";
-					CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.ShowDialog();
+					if (CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.ShowDialog() != DialogResult.OK)
+					{
+						return;
+					}
 					CYRERIX._2.My.MyProject.Computer.Network.DownloadFile(string.Concat("http://www.update-server.example/RENRORIX_VPBC_v", end, ".zip"), CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.FileName);
 					Interaction.MsgBox("Done!", MsgBoxStyle.Information, null);
 					Process.Start(CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.FileName);
@@ -345,8 +348,7 @@ namespace CYRERIX._2
 			catch (Exception exception)
 			{
 				ProjectData.SetProjectError(exception);
-				Console.WriteLine("The update file could not be read:");
-				Console.WriteLine(exception.Message);
+				Interaction.MsgBox(string.Concat("The update file could not be read:\r\n", exception.Message), MsgBoxStyle.Critical, null);
 				ProjectData.ClearProjectError();
 			}
 		}
