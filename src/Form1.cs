@@ -79,7 +79,7 @@ namespace CYRERIX._2
             this.FrançaisToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
             this.ToolStripSplitButton1 = new System.Windows.Forms.ToolStripSplitButton();
-            this.RandomColorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ChooseWallpaperToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.RestoreDefaultWallpaperToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.Label1 = new System.Windows.Forms.Label();
             this.Button1 = new System.Windows.Forms.Button();
@@ -359,19 +359,19 @@ namespace CYRERIX._2
             this.ToolStripSplitButton1.BackColor = System.Drawing.Color.Transparent;
             this.ToolStripSplitButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.ToolStripSplitButton1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.RandomColorToolStripMenuItem,
+            this.ChooseWallpaperToolStripMenuItem,
             this.RestoreDefaultWallpaperToolStripMenuItem});
             this.ToolStripSplitButton1.Image = global::CYRERIX._2.My.Resources.Resources.monitor_wallpaper_icon;
             this.ToolStripSplitButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ToolStripSplitButton1.Name = "ToolStripSplitButton1";
             this.ToolStripSplitButton1.Size = new System.Drawing.Size(32, 22);
             // 
-            // RandomColorToolStripMenuItem
+            // ChooseWallpaperToolStripMenuItem
             // 
-            this.RandomColorToolStripMenuItem.Image = global::CYRERIX._2.My.Resources.Resources.random_icon;
-            this.RandomColorToolStripMenuItem.Name = "RandomColorToolStripMenuItem";
-            this.RandomColorToolStripMenuItem.Size = new System.Drawing.Size(259, 22);
-            this.RandomColorToolStripMenuItem.Text = "Choose a wallpaper from my files...";
+            this.ChooseWallpaperToolStripMenuItem.Image = global::CYRERIX._2.My.Resources.Resources.random_icon;
+            this.ChooseWallpaperToolStripMenuItem.Name = "ChooseWallpaperToolStripMenuItem";
+            this.ChooseWallpaperToolStripMenuItem.Size = new System.Drawing.Size(259, 22);
+            this.ChooseWallpaperToolStripMenuItem.Text = "Choose a wallpaper from my files...";
             // 
             // RestoreDefaultWallpaperToolStripMenuItem
             // 
@@ -606,7 +606,7 @@ namespace CYRERIX._2
 			set {
 				EventHandler eventClick = Button3_Click;
 				System.Windows.Forms.MouseEventHandler eventMouseMove = Button3_MouseMove;
-				var eventMouseLeave = new EventHandler(Button3_MouseLeave);
+				EventHandler eventMouseLeave = Button3_MouseLeave;
 				System.Windows.Forms.MouseEventHandler eventMouseDown = Button3_MouseDown;
 				if (_Button3 != null) {
 					_Button3.Click -= eventClick;
@@ -966,7 +966,7 @@ namespace CYRERIX._2
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
 				System.Windows.Forms.MouseEventHandler eventMouseMove = Button5_MouseMove;
-				var eventMouseLeave = new EventHandler(Button5_MouseLeave);
+				EventHandler eventMouseLeave = Button5_MouseLeave;
 				System.Windows.Forms.MouseEventHandler eventMouseDown = Button5_MouseDown;
 				EventHandler eventClick = Button5_Click;
 				if (_Button5 != null) {
@@ -1150,22 +1150,22 @@ namespace CYRERIX._2
 
 		private System.Windows.Forms.ToolStripSplitButton _ToolStripSplitButton1;
 
-		internal virtual System.Windows.Forms.ToolStripMenuItem RandomColorToolStripMenuItem {
-			get { return _RandomColorToolStripMenuItem; }
+		internal virtual System.Windows.Forms.ToolStripMenuItem ChooseWallpaperToolStripMenuItem {
+			get { return _ChooseWallpaperToolStripMenuItem; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventClick = RandomColorToolStripMenuItem_Click;
-				if (_RandomColorToolStripMenuItem != null) {
-					_RandomColorToolStripMenuItem.Click -= eventClick;
+				EventHandler eventClick = ChooseWallpaperToolStripMenuItem_Click;
+				if (_ChooseWallpaperToolStripMenuItem != null) {
+					_ChooseWallpaperToolStripMenuItem.Click -= eventClick;
 				}
-				_RandomColorToolStripMenuItem = value;
-				if (_RandomColorToolStripMenuItem != null) {
-					_RandomColorToolStripMenuItem.Click += eventClick;
+				_ChooseWallpaperToolStripMenuItem = value;
+				if (_ChooseWallpaperToolStripMenuItem != null) {
+					_ChooseWallpaperToolStripMenuItem.Click += eventClick;
 				}
 			}
 		}
 
-		private System.Windows.Forms.ToolStripMenuItem _RandomColorToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem _ChooseWallpaperToolStripMenuItem;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem RestoreDefaultWallpaperToolStripMenuItem {
 			get { return _RestoreDefaultWallpaperToolStripMenuItem; }
@@ -1186,10 +1186,9 @@ namespace CYRERIX._2
 
 		private void Button1_Click(object sender, EventArgs e)
 		{
-			var rslt = FolderBrowserDialog1.ShowDialog();
 			// An OK result with an empty path adds nothing; the same folder may be added more than
 			// once.
-			if (rslt == DialogResult.OK && Operators.CompareString(FolderBrowserDialog1.SelectedPath, "", false) != 0) {
+			if (FolderBrowserDialog1.ShowDialog() == DialogResult.OK && Operators.CompareString(FolderBrowserDialog1.SelectedPath, "", false) != 0) {
 				ListBox1.Items.Add(FolderBrowserDialog1.SelectedPath);
 			}
 		}
@@ -1250,7 +1249,7 @@ namespace CYRERIX._2
             CYRERIX._2.My.MyProject.Forms.editCover.Text = "Edit cover";
             CYRERIX._2.My.MyProject.Forms.editCover.Button5.Text = "Delete cover";
             CYRERIX._2.My.MyProject.Forms.Form1.RestoreDefaultWallpaperToolStripMenuItem.Text = "Restore default wallpaper";
-            CYRERIX._2.My.MyProject.Forms.Form1.RandomColorToolStripMenuItem.Text = "Choose a wallpaper from my files...";
+            CYRERIX._2.My.MyProject.Forms.Form1.ChooseWallpaperToolStripMenuItem.Text = "Choose a wallpaper from my files...";
 		}
 
 		/// <summary>
@@ -1302,7 +1301,7 @@ namespace CYRERIX._2
             CYRERIX._2.My.MyProject.Forms.editCover.Text = "Cover bearbeiten";
             CYRERIX._2.My.MyProject.Forms.editCover.Button5.Text = "Cover löschen";
             CYRERIX._2.My.MyProject.Forms.Form1.RestoreDefaultWallpaperToolStripMenuItem.Text = "Standart Hintergrund wiederherstellen";
-            CYRERIX._2.My.MyProject.Forms.Form1.RandomColorToolStripMenuItem.Text = "Hintergrund aus eigene Dateien aussuchen...";
+            CYRERIX._2.My.MyProject.Forms.Form1.ChooseWallpaperToolStripMenuItem.Text = "Hintergrund aus eigene Dateien aussuchen...";
 		}
 
 		/// <summary>
@@ -1354,7 +1353,7 @@ namespace CYRERIX._2
             CYRERIX._2.My.MyProject.Forms.editCover.Text = "Modifier la pochette";
             CYRERIX._2.My.MyProject.Forms.editCover.Button5.Text = "Supprimer la pochette";
             CYRERIX._2.My.MyProject.Forms.Form1.RestoreDefaultWallpaperToolStripMenuItem.Text = "Restaurer l'arrière-plan du d'origine";
-            CYRERIX._2.My.MyProject.Forms.Form1.RandomColorToolStripMenuItem.Text = "Choisir un arrière-plan de mes fichiers...";
+            CYRERIX._2.My.MyProject.Forms.Form1.ChooseWallpaperToolStripMenuItem.Text = "Choisir un arrière-plan de mes fichiers...";
 		}
 
 		private void DownloadToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1370,7 +1369,6 @@ namespace CYRERIX._2
 				Process.Start(Environment.ExpandEnvironmentVariables("%WinDir%") + @"\explorer.exe", Conversions.ToString(ListBox1.SelectedItem));
 			} catch (Exception ex) {
 				ProjectData.SetProjectError(ex);
-				Exception p = ex;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -1393,8 +1391,7 @@ namespace CYRERIX._2
 			}
 			dg.InitialDirectory = My.MyProject.Computer.FileSystem.SpecialDirectories.MyPictures;
 
-			var rslt = dg.ShowDialog();
-			if (rslt == DialogResult.OK) {
+			if (dg.ShowDialog() == DialogResult.OK) {
 				if (Operators.CompareString(dg.FileName, string.Empty, false) != 0) {
 					MyImageFormat = ImageFormat.Jpeg;
 					// Image.FromFile keeps the file open while the image is in use; the picture
@@ -1414,18 +1411,15 @@ namespace CYRERIX._2
 		private void OnlyFromMyMusicFolderToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			try {
-				var exists = My.MyProject.Computer.FileSystem.FileExists(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic + @"\AlbumArtSmall.jpg");
-				if (exists) {
+				if (My.MyProject.Computer.FileSystem.FileExists(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic + @"\AlbumArtSmall.jpg")) {
 					My.MyProject.Computer.FileSystem.DeleteFile(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic + @"\AlbumArtSmall.jpg");
 				}
-				exists = My.MyProject.Computer.FileSystem.FileExists(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic + @"\Folder.jpg");
-				if (exists) {
+				if (My.MyProject.Computer.FileSystem.FileExists(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic + @"\Folder.jpg")) {
 					My.MyProject.Computer.FileSystem.DeleteFile(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic + @"\Folder.jpg");
 					done();
 				}
 			} catch (Exception ex) {
 				ProjectData.SetProjectError(ex);
-				Exception p = ex;
 				if (Operators.CompareString(My.MySettingsProperty.Settings.Lang, "EN", false) == 0) {
 					Interaction.MsgBox("Error deleting background in my Music folder!\r\nMake sure you have rights on this folder.", MsgBoxStyle.Critical, null);
 				} else if (Operators.CompareString(My.MySettingsProperty.Settings.Lang, "FR", false) == 0) {
@@ -1469,10 +1463,8 @@ namespace CYRERIX._2
 					// With the music-folder option on, the old Folder.jpg and AlbumArtSmall.jpg
 					// there are removed before the new hidden Folder.jpg is written.
 					if (CheckBox1.Checked) {
-						var exists = My.MyProject.Computer.FileSystem.FileExists(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic + @"\Folder.jpg");
-						if (exists) My.MyProject.Computer.FileSystem.DeleteFile(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic + @"\Folder.jpg");
-						exists = My.MyProject.Computer.FileSystem.FileExists(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic + @"\AlbumArtSmall.jpg");
-						if (exists) My.MyProject.Computer.FileSystem.DeleteFile(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic + @"\AlbumArtSmall.jpg");
+						if (My.MyProject.Computer.FileSystem.FileExists(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic + @"\Folder.jpg")) My.MyProject.Computer.FileSystem.DeleteFile(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic + @"\Folder.jpg");
+						if (My.MyProject.Computer.FileSystem.FileExists(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic + @"\AlbumArtSmall.jpg")) My.MyProject.Computer.FileSystem.DeleteFile(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic + @"\AlbumArtSmall.jpg");
 
 						img.Save(Path.Combine(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic, "Folder.jpg"), ImageFormat.Jpeg);
 						FileSystem.SetAttr(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic + @"\Folder.jpg", FileAttribute.Hidden);
@@ -1500,20 +1492,15 @@ namespace CYRERIX._2
 
 					if (My.MyProject.Computer.FileSystem.FileExists(Wvlcrc)) {
 						var newLines = new List<string>();
-						var substr1 = findstring1;
-						var substr2 = findstring3;
-						var substrnew = findstring2;
 						// Every line that contains "#album-art=0" or "album-art=2" anywhere is
 						// replaced whole by "album-art=1", so comments or longer keys that merely
 						// contain those substrings are replaced too. A line already reading
 						// "album-art=1" is kept as it is.
 						foreach (string line in File.ReadAllLines(Wvlcrc)) {
-							bool contains1 = line.Contains(substr1);
-							bool contains2 = line.Contains(substr2);
-							if (contains1)
-								newLines.Add(substrnew);
-							else if (contains2)
-								newLines.Add(substrnew);
+							if (line.Contains(findstring1))
+								newLines.Add(findstring2);
+							else if (line.Contains(findstring3))
+								newLines.Add(findstring2);
 							else
 								newLines.Add(line);
 						}
@@ -1525,16 +1512,11 @@ namespace CYRERIX._2
 					// each of the two files is handled only if it exists.
 					if (My.MyProject.Computer.FileSystem.FileExists(Tvlcrc)) {
 						var newLines = new List<string>();
-						var substr1 = findstring1;
-						var substr2 = findstring3;
-						var substrnew = findstring2;
 						foreach (string line in File.ReadAllLines(Tvlcrc)) {
-							bool contains1 = line.Contains(substr1);
-							bool contains2 = line.Contains(substr2);
-							if (contains1)
-								newLines.Add(substrnew);
-							else if (contains2)
-								newLines.Add(substrnew);
+							if (line.Contains(findstring1))
+								newLines.Add(findstring2);
+							else if (line.Contains(findstring3))
+								newLines.Add(findstring2);
 							else
 								newLines.Add(line);
 						}
@@ -1571,7 +1553,6 @@ namespace CYRERIX._2
 
 				} catch (Exception ex) {
 					ProjectData.SetProjectError(ex);
-					Exception p = ex;
 					if (Operators.CompareString(My.MySettingsProperty.Settings.Lang, "EN", false) == 0) {
 						Interaction.MsgBox("Error setting background on folder(s)!\r\nMake sure you have rights on folder(s).", MsgBoxStyle.Critical, null);
 					} else if (Operators.CompareString(My.MySettingsProperty.Settings.Lang, "FR", false) == 0) {
@@ -1591,16 +1572,16 @@ namespace CYRERIX._2
 
 		/// <summary>
 		/// Deletes every Folder.jpg and AlbumArtSmall.jpg in the music folder, descending into
-		/// subfolders only when CheckBox2 is checked. FindFiles reports a search that fails.
+		/// subfolders only when CheckBox2 is checked. DeleteFiles reports a search that fails.
 		/// </summary>
 		private void OnlyFromMyMusicFolderToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
 			if (CheckBox2.Checked) {
-				FindFiles(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic, "Folder.jpg", true);
-				FindFiles(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic, "AlbumArtSmall.jpg", true);
+				DeleteFiles(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic, "Folder.jpg", true);
+				DeleteFiles(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic, "AlbumArtSmall.jpg", true);
 			} else if (!CheckBox2.Checked) {
-				FindFiles(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic, "Folder.jpg", false);
-				FindFiles(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic, "AlbumArtSmall.jpg", false);
+				DeleteFiles(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic, "Folder.jpg", false);
+				DeleteFiles(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic, "AlbumArtSmall.jpg", false);
 			}
 			done();
 		}
@@ -1622,8 +1603,6 @@ namespace CYRERIX._2
                 Interaction.Shell(My.MySettingsProperty.Settings.VLCloc, AppWinStyle.MinimizedFocus, false, -1);
 			} catch (Exception Ex) {
 				ProjectData.SetProjectError(Ex);
-				var ex = Ex;
-
 				if (My.MyProject.Computer.FileSystem.FileExists(@"C:\Program Files\VideoLAN\VLC\vlc.exe")) {
 					Interaction.Shell(@"C:\Program Files\VideoLAN\VLC\vlc.exe", AppWinStyle.MinimizedFocus, false, -1);
 				} else if (My.MyProject.Computer.FileSystem.FileExists(@"D:\Program Files\VideoLAN\VLC\vlc.exe")) {
@@ -1729,7 +1708,6 @@ namespace CYRERIX._2
 				}
 			} catch (Exception ex) {
 				ProjectData.SetProjectError(ex);
-				Exception p = ex;
 				if (Operators.CompareString(My.MySettingsProperty.Settings.Lang, "EN", false) == 0) {
 					Interaction.MsgBox("Check your internet connection!", MsgBoxStyle.Exclamation, null);
 				} else if (Operators.CompareString(My.MySettingsProperty.Settings.Lang, "FR", false) == 0) {
@@ -1800,7 +1778,6 @@ namespace CYRERIX._2
 					My.MyProject.Forms.editCover.BackColor = Color.White;
 				} catch (Exception ex) {
 					ProjectData.SetProjectError(ex);
-					Exception ex2 = ex;
 					My.MySettingsProperty.Settings.backgrnd = "";
 					My.MySettingsProperty.Settings.backgrnd2 = "";
 					My.MySettingsProperty.Settings.backgrndpic = "";
@@ -1837,18 +1814,18 @@ namespace CYRERIX._2
 		}
 
 		/// <summary>
-		/// Same deletion as above, for each listed folder; an inaccessible folder throws out of the
-		/// loop, so later folders are skipped and "Done" is not shown.
+		/// Same deletion as above, for each listed folder; DeleteFiles reports a folder that fails
+		/// and goes on.
 		/// </summary>
 		private void FromAllDirectoriesToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
 			foreach (object dir in ListBox1.Items) {
 				if (CheckBox2.Checked) {
-					FindFiles(Conversions.ToString(dir), "Folder.jpg", true);
-					FindFiles(Conversions.ToString(dir), "AlbumArtSmall.jpg", true);
+					DeleteFiles(Conversions.ToString(dir), "Folder.jpg", true);
+					DeleteFiles(Conversions.ToString(dir), "AlbumArtSmall.jpg", true);
 				} else if (!CheckBox2.Checked) {
-					FindFiles(Conversions.ToString(dir), "Folder.jpg", false);
-					FindFiles(Conversions.ToString(dir), "AlbumArtSmall.jpg", false);
+					DeleteFiles(Conversions.ToString(dir), "Folder.jpg", false);
+					DeleteFiles(Conversions.ToString(dir), "AlbumArtSmall.jpg", false);
 				}
 			}
 			done();
@@ -1875,9 +1852,9 @@ namespace CYRERIX._2
 		private void OnlyFromMyMusicFolderToolStripMenuItem2_Click(object sender, EventArgs e)
 		{
 			if (CheckBox2.Checked) {
-				FindFiles(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic, "AlbumArt_*.jpg", true);
+				DeleteFiles(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic, "AlbumArt_*.jpg", true);
 			} else if (!CheckBox2.Checked) {
-				FindFiles(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic, "AlbumArt_*.jpg", false);
+				DeleteFiles(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic, "AlbumArt_*.jpg", false);
 			}
 			done();
 		}
@@ -1888,21 +1865,18 @@ namespace CYRERIX._2
 				Process.Start(Environment.ExpandEnvironmentVariables("%WinDir%") + @"\explorer.exe", Conversions.ToString(ListBox1.SelectedItem));
 			} catch (Exception ex) {
 				ProjectData.SetProjectError(ex);
-				Exception p = ex;
 				ProjectData.ClearProjectError();
 			}
 		}
 
 		/// <summary>
-		/// Despite its name this deletes, not lists: every file matching any of the ";"-separated
-		/// patterns is removed. The returned list is always null. Example: patterns
+		/// Deletes every file matching any of the ";"-separated patterns. Example: patterns
 		/// "Folder.jpg;AlbumArtSmall.jpg" give two searches. A folder that is gone or can't be
 		/// searched or emptied is reported with the error's message and left, so the caller goes
 		/// on with its other folders.
 		/// </summary>
-		private List<string> FindFiles(string dir_name, string patterns, bool search_subdirectories)
+		private void DeleteFiles(string dir_name, string patterns, bool search_subdirectories)
 		{
-			List<string> files_found = default(List<string>);
 			string[] pattern_array = patterns.Split(';');
 
 			SearchOption search_option = SearchOption.TopDirectoryOnly;
@@ -1920,35 +1894,32 @@ namespace CYRERIX._2
 				Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, null);
 				ProjectData.ClearProjectError();
 			}
-
-			return files_found;
 		}
 
 		/// <summary>
 		/// "Done" is shown once per listed folder inside this loop, and once more if the music
-		/// folder is included; FindFiles reports a folder that fails and goes on.
+		/// folder is included; DeleteFiles reports a folder that fails and goes on.
 		/// </summary>
 		private void FromAllDirectoriesToolStripMenuItem2_Click(object sender, EventArgs e)
 		{
 			foreach (object dir in ListBox1.Items) {
 				if (CheckBox2.Checked)
-					FindFiles(Conversions.ToString(dir), "AlbumArt_*.jpg", true);
+					DeleteFiles(Conversions.ToString(dir), "AlbumArt_*.jpg", true);
 				else if (!CheckBox2.Checked)
-					FindFiles(Conversions.ToString(dir), "AlbumArt_*.jpg", false);
+					DeleteFiles(Conversions.ToString(dir), "AlbumArt_*.jpg", false);
 				done();
 			}
 
 			try {
 				if (CheckBox1.Checked) {
 					if (CheckBox2.Checked)
-						FindFiles(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic, "AlbumArt_*.jpg", true);
+						DeleteFiles(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic, "AlbumArt_*.jpg", true);
 					else if (!CheckBox2.Checked)
-						FindFiles(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic, "AlbumArt_*.jpg", false);
+						DeleteFiles(My.MyProject.Computer.FileSystem.SpecialDirectories.MyMusic, "AlbumArt_*.jpg", false);
 					done();
 				}
 			} catch (Exception ex) {
 				ProjectData.SetProjectError(ex);
-				Exception p = ex;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -2109,7 +2080,7 @@ namespace CYRERIX._2
 			My.MyProject.Forms.editCover.BackColor = Color.White;
 		}
 
-		private void RandomColorToolStripMenuItem_Click(object sender, EventArgs e)
+		private void ChooseWallpaperToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			OpenFileDialog dg = new OpenFileDialog();
 
@@ -2125,8 +2096,7 @@ namespace CYRERIX._2
 			}
 			dg.InitialDirectory = My.MyProject.Computer.FileSystem.SpecialDirectories.MyPictures;
 
-			var rslt = dg.ShowDialog();
-			if (rslt == DialogResult.OK) {
+			if (dg.ShowDialog() == DialogResult.OK) {
 				if (Operators.CompareString(dg.FileName, string.Empty, false) != 0) {
 					MyImageFormat = ImageFormat.Jpeg;
 					// The file is opened once for both forms, and their wallpapers before are

@@ -258,7 +258,7 @@ namespace CYRERIX._2.Tests
 
 				string wallpaper = Jpeg(Path.Combine(Ui.Home, "wall.jpg"));
 				Ui.Answers.Enqueue(wallpaper);
-				form.RandomColorToolStripMenuItem.PerformClick();
+				form.ChooseWallpaperToolStripMenuItem.PerformClick();
 				Assert.Equal(wallpaper, settings.backgrndpic);
 				Assert.Equal(new Size(8, 8), form.BackgroundImage.Size);
 
