@@ -59,8 +59,8 @@ namespace CYRERIX._2
             // 
             PictureBox1.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right));
             PictureBox1.BackColor = Color.Transparent;
-            PictureBox1.ErrorImage = (Image)My.Resources.Resources.novalidpic;
-            PictureBox1.InitialImage = (Image)My.Resources.Resources.Status_image_loading_icon;
+            PictureBox1.ErrorImage = My.Resources.Resources.novalidpic;
+            PictureBox1.InitialImage = My.Resources.Resources.Status_image_loading_icon;
             PictureBox1.Location = new Point(347, 44);
             PictureBox1.Name = "PictureBox1";
             PictureBox1.Size = new Size(329, 313);
@@ -121,7 +121,7 @@ namespace CYRERIX._2
             // 
             Button6.Anchor = AnchorStyles.None;
             Button6.BackColor = Color.White;
-            Button6.BackgroundImage = (Image)My.Resources.Resources.image_add_icon;
+            Button6.BackgroundImage = My.Resources.Resources.image_add_icon;
             Button6.BackgroundImageLayout = ImageLayout.Stretch;
             Button6.Location = new Point(475, 162);
             Button6.Name = "Button6";
@@ -143,7 +143,7 @@ namespace CYRERIX._2
             // Button7
             // 
             Button7.BackColor = Color.Transparent;
-            Button7.BackgroundImage = (Image)My.Resources.Resources.Actions_edit_clear_icon;
+            Button7.BackgroundImage = My.Resources.Resources.Actions_edit_clear_icon;
             Button7.BackgroundImageLayout = ImageLayout.Stretch;
             Button7.Location = new Point(313, 13);
             Button7.Name = "Button7";
@@ -166,7 +166,7 @@ namespace CYRERIX._2
             AutoScaleDimensions = new SizeF(6f, 14f);
             AutoScaleMode = AutoScaleMode.Font;
             BackColor = SystemColors.Window;
-            BackgroundImage = (Image)My.Resources.Resources.back;
+            BackgroundImage = My.Resources.Resources.back;
             BackgroundImageLayout = ImageLayout.Stretch;
             ClientSize = new Size(698, 400);
             Controls.Add(Button5);
@@ -201,19 +201,19 @@ namespace CYRERIX._2
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DragEventHandler Value2 = PictureBox1_DragEnter;
-                DragEventHandler Value3 = PictureBox1_DragDrop;
+                DragEventHandler eventDragEnter = PictureBox1_DragEnter;
+                DragEventHandler eventDragDrop = PictureBox1_DragDrop;
                 if (_PictureBox1 != null)
                 {
-                    _PictureBox1.DragEnter -= Value2;
-                    _PictureBox1.DragDrop -= Value3;
+                    _PictureBox1.DragEnter -= eventDragEnter;
+                    _PictureBox1.DragDrop -= eventDragDrop;
                 }
 
                 _PictureBox1 = value;
                 if (_PictureBox1 != null)
                 {
-                    _PictureBox1.DragEnter += Value2;
-                    _PictureBox1.DragDrop += Value3;
+                    _PictureBox1.DragEnter += eventDragEnter;
+                    _PictureBox1.DragDrop += eventDragDrop;
                 }
             }
         }
@@ -230,16 +230,16 @@ namespace CYRERIX._2
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler Value = Button1_Click;
+                EventHandler eventClick = Button1_Click;
                 if (_Button1 != null)
                 {
-                    _Button1.Click -= Value;
+                    _Button1.Click -= eventClick;
                 }
 
                 _Button1 = value;
                 if (_Button1 != null)
                 {
-                    _Button1.Click += Value;
+                    _Button1.Click += eventClick;
                 }
             }
         }
@@ -256,16 +256,16 @@ namespace CYRERIX._2
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler Value = Button2_Click;
+                EventHandler eventClick = Button2_Click;
                 if (_Button2 != null)
                 {
-                    _Button2.Click -= Value;
+                    _Button2.Click -= eventClick;
                 }
 
                 _Button2 = value;
                 if (_Button2 != null)
                 {
-                    _Button2.Click += Value;
+                    _Button2.Click += eventClick;
                 }
             }
         }
@@ -282,16 +282,16 @@ namespace CYRERIX._2
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler Value = Button3_Click;
+                EventHandler eventClick = Button3_Click;
                 if (_Button3 != null)
                 {
-                    _Button3.Click -= Value;
+                    _Button3.Click -= eventClick;
                 }
 
                 _Button3 = value;
                 if (_Button3 != null)
                 {
-                    _Button3.Click += Value;
+                    _Button3.Click += eventClick;
                 }
             }
         }
@@ -308,22 +308,22 @@ namespace CYRERIX._2
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DragEventHandler Value2 = ListBox1_DragEnter;
-                DragEventHandler Value3 = ListBox1_DragDrop;
-                EventHandler Value4 = ListBox1_DoubleClick;
+                DragEventHandler eventDragEnter = ListBox1_DragEnter;
+                DragEventHandler eventDragDrop = ListBox1_DragDrop;
+                EventHandler eventDoubleClick = ListBox1_DoubleClick;
                 if (_ListBox1 != null)
                 {
-                    _ListBox1.DragEnter -= Value2;
-                    _ListBox1.DragDrop -= Value3;
-                    _ListBox1.DoubleClick -= Value4;
+                    _ListBox1.DragEnter -= eventDragEnter;
+                    _ListBox1.DragDrop -= eventDragDrop;
+                    _ListBox1.DoubleClick -= eventDoubleClick;
                 }
 
                 _ListBox1 = value;
                 if (_ListBox1 != null)
                 {
-                    _ListBox1.DragEnter += Value2;
-                    _ListBox1.DragDrop += Value3;
-                    _ListBox1.DoubleClick += Value4;
+                    _ListBox1.DragEnter += eventDragEnter;
+                    _ListBox1.DragDrop += eventDragDrop;
+                    _ListBox1.DoubleClick += eventDoubleClick;
                 }
             }
         }
@@ -340,16 +340,16 @@ namespace CYRERIX._2
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler Value = Button4_Click;
+                EventHandler eventClick = Button4_Click;
                 if (_Button4 != null)
                 {
-                    _Button4.Click -= Value;
+                    _Button4.Click -= eventClick;
                 }
 
                 _Button4 = value;
                 if (_Button4 != null)
                 {
-                    _Button4.Click += Value;
+                    _Button4.Click += eventClick;
                 }
             }
         }
@@ -366,22 +366,22 @@ namespace CYRERIX._2
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                DragEventHandler Value6 = button6_DragEnter;
-                DragEventHandler Value7 = button6_DragDrop;
-                EventHandler Value8 = Button6_Click;
+                DragEventHandler eventDragEnter = button6_DragEnter;
+                DragEventHandler eventDragDrop = button6_DragDrop;
+                EventHandler eventClick = Button6_Click;
                 if (_Button6 != null)
                 {
-                    _Button6.DragEnter -= Value6;
-                    _Button6.DragDrop -= Value7;
-                    _Button6.Click -= Value8;
+                    _Button6.DragEnter -= eventDragEnter;
+                    _Button6.DragDrop -= eventDragDrop;
+                    _Button6.Click -= eventClick;
                 }
 
                 _Button6 = value;
                 if (_Button6 != null)
                 {
-                    _Button6.DragEnter += Value6;
-                    _Button6.DragDrop += Value7;
-                    _Button6.Click += Value8;
+                    _Button6.DragEnter += eventDragEnter;
+                    _Button6.DragDrop += eventDragDrop;
+                    _Button6.Click += eventClick;
                 }
             }
         }
@@ -398,16 +398,16 @@ namespace CYRERIX._2
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler Value = Timer1_Tick;
+                EventHandler eventTick = Timer1_Tick;
                 if (_Timer1 != null)
                 {
-                    _Timer1.Tick -= Value;
+                    _Timer1.Tick -= eventTick;
                 }
 
                 _Timer1 = value;
                 if (_Timer1 != null)
                 {
-                    _Timer1.Tick += Value;
+                    _Timer1.Tick += eventTick;
                 }
             }
         }
@@ -440,16 +440,16 @@ namespace CYRERIX._2
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler Value = Button7_Click;
+                EventHandler eventClick = Button7_Click;
                 if (_Button7 != null)
                 {
-                    _Button7.Click -= Value;
+                    _Button7.Click -= eventClick;
                 }
 
                 _Button7 = value;
                 if (_Button7 != null)
                 {
-                    _Button7.Click += Value;
+                    _Button7.Click += eventClick;
                 }
             }
         }
@@ -466,16 +466,16 @@ namespace CYRERIX._2
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler Value = Button5_Click;
+                EventHandler eventClick = Button5_Click;
                 if (_Button5 != null)
                 {
-                    _Button5.Click -= Value;
+                    _Button5.Click -= eventClick;
                 }
 
                 _Button5 = value;
                 if (_Button5 != null)
                 {
-                    _Button5.Click += Value;
+                    _Button5.Click += eventClick;
                 }
             }
         }

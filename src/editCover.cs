@@ -102,12 +102,9 @@ namespace CYRERIX._2
             TagLib.Id3v2.AttachedPictureFrame cover = new TagLib.Id3v2.AttachedPictureFrame(pic);
             cover.MimeType = pic.MimeType;
             cover.Type = TagLib.PictureType.FrontCover;
-            TagLib.IPicture[] test = new TagLib.IPicture[] {
-				cover
-			};
             // Assigning a one-element array replaces every picture already in the tag, so each
             // file ends up with exactly one front cover.
-            file.Tag.Pictures = test;
+            file.Tag.Pictures = new TagLib.IPicture[] { cover };
             try
             {
                 file.Save();
@@ -170,35 +167,27 @@ namespace CYRERIX._2
             foreach (Process vlc in Process.GetProcessesByName("vlc"))
                 vlc.Kill();
             string appdata = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + @"\AppData\Roaming\vlc";
-            string VLCconfigFile;
-            string VLCconfigFileVirt;
-            string VLCconfigline;
-            VLCconfigFile = appdata + @"\vlcrc";
+            string VLCconfigFile = appdata + @"\vlcrc";
             // This is the same vlcrc inside a Thinstall-virtualized VLC profile. It is handled the
             // same way as the normal one, and only if it exists.
-            VLCconfigFileVirt = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + @"\AppData\Roaming\Thinstall\VLC_media_player\%AppData%\vlc" + @"\vlcrc";
+            string VLCconfigFileVirt = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + @"\AppData\Roaming\Thinstall\VLC_media_player\%AppData%\vlc" + @"\vlcrc";
             // The replacement line is commented out, so no explicit album-art value stays in the
             // file for these matches.
-            VLCconfigline = "#album-art=0";
+            string VLCconfigline = "#album-art=0";
             string removeLine = "album-art=1";
             string removeLineOld = "album-art=2";
             if (My.MyProject.Computer.FileSystem.FileExists(VLCconfigFile))
             {
                 var removedLines = new List<string>();
-                string removeToCheck = removeLine;
-                string removeToCheckOld = removeLineOld;
-                string lineToWrite = VLCconfigline;
                 // Any line that contains "album-art=1" or "album-art=2" anywhere is replaced
                 // whole, even one already commented. For example "album-art=2" becomes
                 // "#album-art=0". All other lines are copied unchanged and in the same order.
                 foreach (string line in File.ReadAllLines(VLCconfigFile))
                 {
-                    bool toRemove = line.Contains(removeToCheck);
-                    bool toRemoveOld = line.Contains(removeToCheckOld);
-                    if (toRemove)
-                        removedLines.Add(lineToWrite);
-                    else if (toRemoveOld)
-                        removedLines.Add(lineToWrite);
+                    if (line.Contains(removeLine))
+                        removedLines.Add(VLCconfigline);
+                    else if (line.Contains(removeLineOld))
+                        removedLines.Add(VLCconfigline);
                     else
                         removedLines.Add(line);
                 }
@@ -209,17 +198,12 @@ namespace CYRERIX._2
             if (My.MyProject.Computer.FileSystem.FileExists(VLCconfigFileVirt))
             {
                 var removedLines = new List<string>();
-                string removeToCheck = removeLine;
-                string removeToCheckOld = removeLineOld;
-                string lineToWrite = VLCconfigline;
                 foreach (string line in File.ReadAllLines(VLCconfigFileVirt))
                 {
-                    bool toRemove = line.Contains(removeToCheck);
-                    bool toRemoveOld = line.Contains(removeToCheckOld);
-                    if (toRemove)
-                        removedLines.Add(lineToWrite);
-                    else if (toRemoveOld)
-                        removedLines.Add(lineToWrite);
+                    if (line.Contains(removeLine))
+                        removedLines.Add(VLCconfigline);
+                    else if (line.Contains(removeLineOld))
+                        removedLines.Add(VLCconfigline);
                     else
                         removedLines.Add(line);
                 }
@@ -266,7 +250,7 @@ namespace CYRERIX._2
         {
             // This removes only the first matching entry. If nothing is selected, nothing is
             // removed.
-            ListBox1.Items.Remove(RuntimeHelpers.GetObjectValue(ListBox1.SelectedItem));
+            ListBox1.Items.Remove(ListBox1.SelectedItem);
         }
 
         private void Button6_Click(object sender, EventArgs e)
@@ -318,13 +302,13 @@ namespace CYRERIX._2
         /// </summary>
         private void Timer1_Tick(object sender, EventArgs e)
         {
-            if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "CenterImage", false)))
+            if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "CenterImage", false))
                 PictureBox1.SizeMode = PictureBoxSizeMode.CenterImage;
-            if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "Normal", false)))
+            if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "Normal", false))
                 PictureBox1.SizeMode = PictureBoxSizeMode.Normal;
-            if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "StretchImage", false)))
+            if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "StretchImage", false))
                 PictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
-            if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "Zoom", false)))
+            if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "Zoom", false))
                 PictureBox1.SizeMode = PictureBoxSizeMode.Zoom;
             // The Image stays null until a load of ImageLocation completes, so the add button
             // stays visible until then.
@@ -343,17 +327,9 @@ namespace CYRERIX._2
         {
             try
             {
-                {
-                    var withBlock = ListBox1;
-                    object[] Args = new[] { RuntimeHelpers.GetObjectValue(withBlock.SelectedItem) };
-                    bool[] CopyBack = new bool[] { true };
-                    // This is a late-bound Process.Start on the selected path, so the file opens
-                    // in the program Windows associates with it. Any failure, including having no
-                    // selection, is swallowed.
-                    NewLateBinding.LateCall(null, typeof(Process), "Start", Args, null, null, CopyBack, true);
-                    if (CopyBack[0])
-                        withBlock.SelectedItem = RuntimeHelpers.GetObjectValue(Args[0]);
-                }
+                // Process.Start opens the selected path in the program Windows associates with
+                // it. Any failure, including having no selection, is swallowed.
+                Process.Start(Conversions.ToString(ListBox1.SelectedItem));
             }
             catch (Exception ex)
             {
