@@ -32,54 +32,10 @@ namespace CYRERIX._2
 		[AccessedThroughProperty("SaveFileDialog1")]
 		private SaveFileDialog _SaveFileDialog1;
 
-		private static List<WeakReference> __ENCList = new List<WeakReference>();
-
 		[DebuggerNonUserCode]
 		public updavail()
 		{
-			updavail.__ENCAddToList(this);
 			this.InitializeComponent();
-		}
-
-		[DebuggerNonUserCode]
-		private static void __ENCAddToList(object value)
-		{
-			List<WeakReference> obj = updavail.__ENCList;
-			bool flag = false;
-			int i;
-			try
-			{
-				Monitor.Enter(obj, ref flag);
-				if (updavail.__ENCList.Count == updavail.__ENCList.Capacity)
-				{
-					int num2 = 0;
-					int count1 = updavail.__ENCList.Count - 1;
-					i = 0;
-					while (i <= count1)
-					{
-						WeakReference item = updavail.__ENCList[i];
-						if (item.IsAlive)
-						{
-							if (i != num2)
-							{
-								updavail.__ENCList[num2] = updavail.__ENCList[i];
-							}
-							num2 = checked(num2 + 1);
-						}
-						i = checked(i + 1);
-					}
-					updavail.__ENCList.RemoveRange(num2, checked(updavail.__ENCList.Count - num2));
-					updavail.__ENCList.Capacity = updavail.__ENCList.Count;
-				}
-				updavail.__ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
-			}
-			finally
-			{
-				if (flag)
-				{
-					Monitor.Exit(obj);
-				}
-			}
 		}
 
 		[DebuggerNonUserCode]
@@ -87,7 +43,7 @@ namespace CYRERIX._2
 		{
 			try
 			{
-				if ((!disposing ? false : this.components != null))
+				if (disposing && this.components != null)
 				{
 					this.components.Dispose();
 				}
@@ -184,24 +140,24 @@ namespace CYRERIX._2
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				MouseEventHandler mouseEventHandler = new MouseEventHandler(this.Button1_MouseMove);
-				EventHandler eventHandler = new EventHandler(this.Button1_MouseLeave);
-				EventHandler eventHandler1 = new EventHandler(this.Button1_Click);
-				MouseEventHandler mouseEventHandler1 = new MouseEventHandler(this.Button1_MouseDown);
+				MouseEventHandler eventMouseMove = this.Button1_MouseMove;
+				EventHandler eventMouseLeave = this.Button1_MouseLeave;
+				EventHandler eventClick = this.Button1_Click;
+				MouseEventHandler eventMouseDown = this.Button1_MouseDown;
 				if (this._Button1 != null)
 				{
-					this._Button1.MouseMove -= mouseEventHandler;
-					this._Button1.MouseLeave -= eventHandler;
-					this._Button1.Click -= eventHandler1;
-					this._Button1.MouseDown -= mouseEventHandler1;
+					this._Button1.MouseMove -= eventMouseMove;
+					this._Button1.MouseLeave -= eventMouseLeave;
+					this._Button1.Click -= eventClick;
+					this._Button1.MouseDown -= eventMouseDown;
 				}
 				this._Button1 = value;
 				if (this._Button1 != null)
 				{
-					this._Button1.MouseMove += mouseEventHandler;
-					this._Button1.MouseLeave += eventHandler;
-					this._Button1.Click += eventHandler1;
-					this._Button1.MouseDown += mouseEventHandler1;
+					this._Button1.MouseMove += eventMouseMove;
+					this._Button1.MouseLeave += eventMouseLeave;
+					this._Button1.Click += eventClick;
+					this._Button1.MouseDown += eventMouseDown;
 				}
 			}
 		}
@@ -217,24 +173,24 @@ namespace CYRERIX._2
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler eventHandler = new EventHandler(this.Button2_Click);
-				MouseEventHandler mouseEventHandler = new MouseEventHandler(this.Button2_MouseMove);
-				EventHandler eventHandler1 = new EventHandler(this.Button2_MouseLeave);
-				MouseEventHandler mouseEventHandler1 = new MouseEventHandler(this.Button2_MouseDown);
+				EventHandler eventClick = this.Button2_Click;
+				MouseEventHandler eventMouseMove = this.Button2_MouseMove;
+				EventHandler eventMouseLeave = this.Button2_MouseLeave;
+				MouseEventHandler eventMouseDown = this.Button2_MouseDown;
 				if (this._Button2 != null)
 				{
-					this._Button2.Click -= eventHandler;
-					this._Button2.MouseMove -= mouseEventHandler;
-					this._Button2.MouseLeave -= eventHandler1;
-					this._Button2.MouseDown -= mouseEventHandler1;
+					this._Button2.Click -= eventClick;
+					this._Button2.MouseMove -= eventMouseMove;
+					this._Button2.MouseLeave -= eventMouseLeave;
+					this._Button2.MouseDown -= eventMouseDown;
 				}
 				this._Button2 = value;
 				if (this._Button2 != null)
 				{
-					this._Button2.Click += eventHandler;
-					this._Button2.MouseMove += mouseEventHandler;
-					this._Button2.MouseLeave += eventHandler1;
-					this._Button2.MouseDown += mouseEventHandler1;
+					this._Button2.Click += eventClick;
+					this._Button2.MouseMove += eventMouseMove;
+					this._Button2.MouseLeave += eventMouseLeave;
+					this._Button2.MouseDown += eventMouseDown;
 				}
 			}
 		}
@@ -332,15 +288,15 @@ namespace CYRERIX._2
 			{
 				using (StreamReader streamReader = new StreamReader(string.Concat(CYRERIX._2.My.MyProject.Computer.FileSystem.SpecialDirectories.Temp, "/RENRORIX VPBC/update.txt")))
 				{
-					string end = streamReader.ReadToEnd();
-					CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.FileName = string.Concat("RENRORIX_VPBC_v", end, ".zip");
+					string version = streamReader.ReadToEnd();
+					CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.FileName = string.Concat("RENRORIX_VPBC_v", version, ".zip");
 					CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.InitialDirectory = CYRERIX._2.My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop;
 					CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.Title = "Select a path to save the file...";
 					if (CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.ShowDialog() != DialogResult.OK)
 					{
 						return;
 					}
-					CYRERIX._2.My.MyProject.Computer.Network.DownloadFile(string.Concat("http://www.update-server.example/RENRORIX_VPBC_v", end, ".zip"), CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.FileName);
+					CYRERIX._2.My.MyProject.Computer.Network.DownloadFile(string.Concat("http://www.update-server.example/RENRORIX_VPBC_v", version, ".zip"), CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.FileName);
 					Interaction.MsgBox("Done!", MsgBoxStyle.Information, null);
 					Process.Start(CYRERIX._2.My.MyProject.Forms.updavail.SaveFileDialog1.FileName);
 				}
