@@ -18,9 +18,7 @@ namespace CYRERIX._2.My
 
 		private static MySettings defaultInstance = (MySettings)SettingsBase.Synchronized(new MySettings());
 
-		private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
-
-	
+		private static object addedHandlerLockObject = new object();
 
 		[DebuggerNonUserCode]
 		public MySettings()
@@ -41,27 +39,14 @@ namespace CYRERIX._2.My
 		{
 			get
 			{
-				object obj;
-				
 				if (!addedHandler)
 				{
-					obj = addedHandlerLockObject;
-					ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-					bool lockTaken = false;
-					try
+					lock (addedHandlerLockObject)
 					{
-						System.Threading.Monitor.Enter(obj, ref lockTaken);
 						if (!addedHandler)
 						{
 							MyProject.Application.Shutdown += new ShutdownEventHandler(MySettings.AutoSaveSettings);
 							addedHandler = true;
-						}
-					}
-					finally
-					{
-						if (lockTaken)
-						{
-							System.Threading.Monitor.Exit(obj);
 						}
 					}
 				}
