@@ -1486,9 +1486,9 @@ namespace CYRERIX._2
 
 					// Only these three exact substrings are recognised; a line holding any other
 					// album-art value is copied through unchanged.
-					string findstring1 = "#album-art=0";
-					string findstring2 = "album-art=1";
-					string findstring3 = "album-art=2";
+					string commentedLine = "#album-art=0";
+					string wantedLine = "album-art=1";
+					string otherLine = "album-art=2";
 
 					if (My.MyProject.Computer.FileSystem.FileExists(Wvlcrc)) {
 						var newLines = new List<string>();
@@ -1497,10 +1497,10 @@ namespace CYRERIX._2
 						// contain those substrings are replaced too. A line already reading
 						// "album-art=1" is kept as it is.
 						foreach (string line in File.ReadAllLines(Wvlcrc)) {
-							if (line.Contains(findstring1))
-								newLines.Add(findstring2);
-							else if (line.Contains(findstring3))
-								newLines.Add(findstring2);
+							if (line.Contains(commentedLine))
+								newLines.Add(wantedLine);
+							else if (line.Contains(otherLine))
+								newLines.Add(wantedLine);
 							else
 								newLines.Add(line);
 						}
@@ -1513,10 +1513,10 @@ namespace CYRERIX._2
 					if (My.MyProject.Computer.FileSystem.FileExists(Tvlcrc)) {
 						var newLines = new List<string>();
 						foreach (string line in File.ReadAllLines(Tvlcrc)) {
-							if (line.Contains(findstring1))
-								newLines.Add(findstring2);
-							else if (line.Contains(findstring3))
-								newLines.Add(findstring2);
+							if (line.Contains(commentedLine))
+								newLines.Add(wantedLine);
+							else if (line.Contains(otherLine))
+								newLines.Add(wantedLine);
 							else
 								newLines.Add(line);
 						}
