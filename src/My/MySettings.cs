@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Configuration;
 using System.ComponentModel;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.ApplicationServices;
 using System.CodeDom.Compiler;
